@@ -1,0 +1,46 @@
+namespace Vortex.Wrapper
+{
+	using System.Runtime;
+	using System.Threading;
+	using Vortex.Wrapper.DInput;
+
+	public static class Core
+	{
+		private static ulong _cpuFrequency = 0;
+
+		private static int MEASURE_TIME_MS = 50;
+
+		// Methods
+		private static ulong CalcCPUFrequency()
+		{
+			ulong CPUTicks = Module1.ReadCPUTicks();
+			Thread.Sleep((Core.MEASURE_TIME_MS));
+			ulong num2 = Module1.ReadCPUTicks() - CPUTicks;
+			// Ticks over 50 ms times 20 give ticks per second, e.g. 150,000,000 ticks become 3
+			// GHz.
+			return (num2 * 20 * 1);
+		}
+
+		public static ulong GetCPUTicks()
+		{
+			return Module1.ReadCPUTicks();
+		}
+
+		// Properties
+		public static ulong CpuFrequency
+		{
+			get
+			{
+				// Zero means not yet measured, so the first read pauses the calling thread for 50
+				// ms.
+				if (Core._cpuFrequency == 0)
+				{
+					ulong CPUTicks = Module1.ReadCPUTicks();
+					Thread.Sleep((Core.MEASURE_TIME_MS));
+					Core._cpuFrequency = (Module1.ReadCPUTicks() - CPUTicks) * 20 * 1;
+				}
+				return Core._cpuFrequency;
+			}
+		}
+	}
+}
