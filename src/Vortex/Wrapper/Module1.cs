@@ -1,0 +1,15 @@
+namespace Vortex.Wrapper
+{
+	using System.Diagnostics;
+
+	/// <summary>
+	/// Reads the high-resolution counter that Core samples. Its value only grows.
+	/// </summary>
+	internal static class Module1
+	{
+		internal static ulong ReadCPUTicks()
+		{
+			return (ulong)Stopwatch.GetTimestamp();
+		}
+	}
+}
