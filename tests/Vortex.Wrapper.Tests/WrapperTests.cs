@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Threading;
-using Vortex.Wrapper;
 using Vortex.Wrapper.DInput;
 using Vortex.Wrapper.Direct3D;
 using Xunit;
