@@ -1,8 +1,6 @@
 namespace Vortex.Wrapper
 {
-	using System.Runtime;
 	using System.Threading;
-	using Vortex.Wrapper.DInput;
 
 	public static class Core
 	{
@@ -10,15 +8,14 @@ namespace Vortex.Wrapper
 
 		private static int MEASURE_TIME_MS = 50;
 
-		// Methods
 		private static ulong CalcCPUFrequency()
 		{
 			ulong CPUTicks = Module1.ReadCPUTicks();
-			Thread.Sleep((Core.MEASURE_TIME_MS));
-			ulong num2 = Module1.ReadCPUTicks() - CPUTicks;
+			Thread.Sleep(Core.MEASURE_TIME_MS);
+			ulong elapsedTicks = Module1.ReadCPUTicks() - CPUTicks;
 			// Ticks over 50 ms times 20 give ticks per second, e.g. 150,000,000 ticks become 3
 			// GHz.
-			return (num2 * 20 * 1);
+			return elapsedTicks * 20;
 		}
 
 		public static ulong GetCPUTicks()
@@ -26,7 +23,6 @@ namespace Vortex.Wrapper
 			return Module1.ReadCPUTicks();
 		}
 
-		// Properties
 		public static ulong CpuFrequency
 		{
 			get
@@ -36,8 +32,8 @@ namespace Vortex.Wrapper
 				if (Core._cpuFrequency == 0)
 				{
 					ulong CPUTicks = Module1.ReadCPUTicks();
-					Thread.Sleep((Core.MEASURE_TIME_MS));
-					Core._cpuFrequency = (Module1.ReadCPUTicks() - CPUTicks) * 20 * 1;
+					Thread.Sleep(Core.MEASURE_TIME_MS);
+					Core._cpuFrequency = (Module1.ReadCPUTicks() - CPUTicks) * 20;
 				}
 				return Core._cpuFrequency;
 			}
