@@ -10,9 +10,9 @@ namespace Vortex.Wrapper
 
 		private static ulong CalcCPUFrequency()
 		{
-			ulong CPUTicks = Module1.ReadCPUTicks();
+			ulong CPUTicks = TickCounter.ReadCPUTicks();
 			Thread.Sleep(Core.MEASURE_TIME_MS);
-			ulong elapsedTicks = Module1.ReadCPUTicks() - CPUTicks;
+			ulong elapsedTicks = TickCounter.ReadCPUTicks() - CPUTicks;
 			// Ticks over 50 ms times 20 give ticks per second, e.g. 150,000,000 ticks become 3
 			// GHz.
 			return elapsedTicks * 20;
@@ -20,7 +20,7 @@ namespace Vortex.Wrapper
 
 		public static ulong GetCPUTicks()
 		{
-			return Module1.ReadCPUTicks();
+			return TickCounter.ReadCPUTicks();
 		}
 
 		public static ulong CpuFrequency
@@ -31,9 +31,9 @@ namespace Vortex.Wrapper
 				// ms.
 				if (Core._cpuFrequency == 0)
 				{
-					ulong CPUTicks = Module1.ReadCPUTicks();
+					ulong CPUTicks = TickCounter.ReadCPUTicks();
 					Thread.Sleep(Core.MEASURE_TIME_MS);
-					Core._cpuFrequency = (Module1.ReadCPUTicks() - CPUTicks) * 20;
+					Core._cpuFrequency = (TickCounter.ReadCPUTicks() - CPUTicks) * 20;
 				}
 				return Core._cpuFrequency;
 			}

@@ -5,7 +5,7 @@ namespace Vortex.Wrapper
 	/// <summary>
 	/// Reads the high-resolution counter that Core samples. Its value only grows.
 	/// </summary>
-	internal static class Module1
+	internal static class TickCounter
 	{
 		internal static ulong ReadCPUTicks()
 		{
