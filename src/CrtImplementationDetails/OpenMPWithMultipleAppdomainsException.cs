@@ -1,4 +1,4 @@
-namespace b
+namespace CrtImplementationDetails
 {
 	using System;
 	using System.Runtime.Serialization;
@@ -10,7 +10,6 @@ namespace b
 	[Serializable]
 	internal class OpenMPWithMultipleAppdomainsException : Exception
 	{
-		// Methods
 		protected OpenMPWithMultipleAppdomainsException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

@@ -1,4 +1,4 @@
-namespace b
+namespace CrtImplementationDetails
 {
 	using System;
 	using System.Collections;
@@ -15,7 +15,6 @@ namespace b
 
 		internal static ModuleUninitializer _ModuleUninitializer = new ModuleUninitializer();
 
-		// Methods
 		internal void AddHandler(EventHandler handler)
 		{
 			// Prepares the handler ahead of time so it can run during shutdown without needing
