@@ -1,5 +1,3 @@
-using System;
-
 namespace Vortex.Wrapper.Platform
 {
     #region Enums
